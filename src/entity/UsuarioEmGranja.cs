@@ -42,7 +42,7 @@ namespace Domain.entity
             {
                 // Object.Equals compares the array references, not their bytes, so a new array
                 // with the same contents still raises the change notification.
-                if (global::System.Object.Equals(_rowVersion, value))
+                if (object.Equals(_rowVersion, value))
                     return;
                 _rowVersion = value;
                 OnPropertyChanged(Fields.TimeStamp);
